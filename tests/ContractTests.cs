@@ -71,8 +71,8 @@ namespace Melrotix.Altetor.Contracts.Tests
             };
 
             Assert.Equal("{\"errorMessage\":null,\"statusCode\":0,\"statusDescription\":null,"
-                + "\"primaryInstitution\":" + Json(result.PrimaryInstitution)
-                + ",\"validRtn\":true,\"addClosedDate\":\"2020-01-15\",\"lastUpdate\":\"2026-12-01\"}",
+                + "\"primaryInstitution\":{\"name\":\"First Bank\",\"address\":null,\"city\":\"Austin\",\"state\":null,"
+                + "\"postalCode\":null,\"country\":null,\"phone\":null},\"validRtn\":true,\"addClosedDate\":\"2020-01-15\",\"lastUpdate\":\"2026-12-01\"}",
                 Json(result));
         }
 

@@ -5,6 +5,7 @@ namespace Melrotix.Altetor.AOAServiceContract
     /// <summary>
     /// Respresents the address of a financial institution
     /// </summary>
+    [DataContract(Name = "institutionAddress")]
     public class InstitutionAddress
     {
         /// <summary>
